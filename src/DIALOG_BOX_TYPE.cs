@@ -1,0 +1,23 @@
+//打开对话框类型
+public enum DIALOG_BOX_TYPE
+{
+	/// <summary>
+	/// Declared without explicit values, so inserting a member shifts every later value.
+	/// </summary>
+	DIALOG_BOX_NONE,
+	DIALOG_BOX_BUY_MAX_FATIGUE_VALUE,
+	DIALOG_BOX_BUY_EXIT_GAME,
+	DIALOG_BOX_BUY_ITEM,
+	DIALOG_BOX_NEED_MATERIAL_NOTIFY,
+	CHECK_INTERNET,
+	DIALOG_BOX_FRIENDSHIP_PONT,
+	ENERGY_RECOVER_FULL,
+	ENERGY_RECOVER_GET,
+    SELL_WEAPON,
+    SELL_DECORATE,
+	PURCHASE_GAME,
+	POINT1_GIFT,
+
+	//对话框关闭不会出现奖励
+	PURCHASE_FAIL_TIP
+}

@@ -1,0 +1,18 @@
+public enum EFFECT_TYPE
+{
+    /// <summary>
+    /// Declared without explicit values, so NONE is 0.
+    /// </summary>
+    EFFECT_TYPE_NONE,
+    EFFECT_TYPE_BOMB,
+    EFFECT_TYPE_BOMBBAT,
+    EFFECT_TYPE_HEALTH_DISPLAY,
+    EFFECT_TYPE_ENEMY_APPEAR,
+    EFFECT_TYPE_ENEMY_DISAPPEAR,
+    EFFECT_TYPE_SCISSORS,
+    EFFECT_TYPE_ICE,
+    EFFECT_TYPE_INVINCIBLE,
+    FIRE_WORK,
+    COLOR_FIRE_WORK,
+    ICE_ELEMENT,
+}

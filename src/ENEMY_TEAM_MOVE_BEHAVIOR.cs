@@ -1,0 +1,11 @@
+public enum ENEMY_TEAM_MOVE_BEHAVIOR
+{
+	/// <summary>
+	/// Zero means no team movement.
+	/// </summary>
+	MOVE_BEHAVIOR_NONE=0,
+	MOVE_BEHAVIOR_CIRCLE=1,
+	MOVE_BEHAVIOR_CROSS=2,
+	MOVE_BEHAVIOR_FLOATING=3,
+	MOVE_BEHAVIOR_DEFENCE=4,
+}

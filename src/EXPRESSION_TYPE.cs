@@ -1,0 +1,20 @@
+public enum EXPRESSION_TYPE
+{
+	/// <summary>
+	/// NONE is -1 so that ANGRY can take 0.
+	/// </summary>
+	NONE=-1,
+	ANGRY=0,
+	CRY=1,
+	DOUBT=2,
+	LUST=3,
+	SURPRISE=4,
+	GLASSES_SCHOLARS=5,
+	SHY=6,
+	ENCOURAGE=7,
+	AWKWARD=8,
+	NAUGHTY=9,
+	NORMAL_STAND=10,
+	NORMAL_HUXI=11,
+	DEPRESSED=12
+}

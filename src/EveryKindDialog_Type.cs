@@ -1,0 +1,7 @@
+public enum EveryKindDialog_Type
+{
+    /// <summary>
+    /// Only the guide dialog type is defined.
+    /// </summary>
+    GuideDialog=0,
+}
