@@ -2,7 +2,7 @@
 public enum DIALOG_CHAT_TYPE
 {
 	/// <summary>
-	/// Values run from 0 to 25 without gaps.
+	/// Values run from 0 to 26 without gaps.
 	/// </summary>
 	MAIN_MENU_FIRST_GAME=0,
 	SAVE_PRINCESS_GET_GIFT=1,//公主被拯救获得礼物
@@ -37,5 +37,6 @@ public enum DIALOG_CHAT_TYPE
     GREET = 22,//寒暄
     ACTING_CUTE = 23,//卖萌
     GAME_TIPS = 24,
-    CLOSE_ENTER_GAME=25//关闭进入游戏界面
+    CLOSE_ENTER_GAME=25,//关闭进入游戏界面
+    CHAT_AREA_CLOSEEST_TO_CHARACTER=26//对话区域离角色最近
 }

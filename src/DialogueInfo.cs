@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 
 using UnityEngine;
-using Utils;
 
 public class DialogueInfo {
 
@@ -51,11 +50,11 @@ public class DialogueContent {
 
     public UnityEngine.Vector3 m_expressionPosition = Vector3.zero; 
 
-    public CHAT_TRIGGER_TYPE m_chatTriggerType = CHAT_TRIGGER_TYPE.DEFAULT;
+    public CHAT_TRIGGER_TYPE m_chatTriggerType = CHAT_TRIGGER_TYPE.NONE;
 
-    public DIALOGUE_ANIM_TYPE m_dialogAppearAnimType = DIALOGUE_ANIM_TYPE.DEFAULT;
+    public DIALOGUE_ANIM_TYPE m_dialogAppearAnimType = DIALOGUE_ANIM_TYPE.ANIM_NONE;
 
-    public DIALOGUE_ANIM_TYPE m_dialogueDisappearAnimType = DIALOGUE_ANIM_TYPE.DEFAULT;
+    public DIALOGUE_ANIM_TYPE m_dialogueDisappearAnimType = DIALOGUE_ANIM_TYPE.ANIM_NONE;
 
     public UnityEngine.Vector3 m_dialogueChatParentPosition = Vector3.zero;
 
