@@ -78,6 +78,6 @@ public class GameCodeTests
 		Assert.Equal(12, (int)BOSS_TYPE.BOSS_NONE);
 		Assert.Equal((int)BOSS_TYPE.BOSS_12 + 1, (int)BOSS_TYPE.BOSS_NONE);
 		Assert.Equal(4002, (int)BASE_MATERIAL_TYPE.NONE);
-		Assert.Equal((int)BASE_MATERIAL_TYPE.NONE, Values<BASE_MATERIAL_TYPE>().Where(v => v != 4002).Max() + 1);
+		Assert.Equal((int)BASE_MATERIAL_TYPE.NONE, Values<BASE_MATERIAL_TYPE>().Where(v => v != (int)BASE_MATERIAL_TYPE.NONE).Max() + 1);
 	}
 }
